@@ -1,0 +1,10 @@
+public enum GameState
+{
+    MENU,
+    GAME
+}
+
+public class GameR
+{
+    public static GameState gameState;
+}
